@@ -31,6 +31,10 @@ namespace UnityEngine {
 		public static string GetString (string key, string defaultValue) => prefs.GetValueOrDefault (key, defaultValue);
 		public static void SetString (string key, string value) => prefs[key] = value;
 	}
+
+	public static class Advertisement {
+		public static void Show () => Debug.Log ("ad shown");
+	}
 }
 
 namespace UnityEngine.UI {

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class DorbeVan {
+
+	public static void ShowUnityAd () => Advertisement.Show ();
+}
