@@ -35,6 +35,11 @@ namespace UnityEngine {
 	public static class Advertisement {
 		public static void Show () => Debug.Log ("ad shown");
 	}
+
+	public static class Store {
+		public static bool paid;
+		public static bool Buy (string product) => paid;
+	}
 }
 
 namespace UnityEngine.UI {
