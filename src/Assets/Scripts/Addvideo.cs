@@ -65,7 +65,7 @@ public class Addvideo : MonoBehaviour {
     public void video()
     {
 
-        DorbeVan.ShowUnityAd ();
+        AdManager.ShowUnityAd ();
 
         GameObject.Find("Image").GetComponent<Image>().enabled = false;
 

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class DorbeVan {
+public class AdManager {
 
 	public static void ShowUnityAd () => Advertisement.Show ();
 }
